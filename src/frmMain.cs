@@ -53,6 +53,10 @@ namespace WindowsUpdater_Client
         private void btnCheck_Click(object sender, EventArgs e)
         {
             lstUpdates.Items.Clear();
+            // The lists hold the latest check's updates only.
+            updateCodes.Clear();
+            updateURLs.Clear();
+            updatesDownload.Clear();
             lstUpdates.Items.Add("Checking for updates.  Please be patient.  The whole process may take a few minutes.");
             lblToUpdate.Text = "Checking...";
             // The service pack test is an exact string match on hw.GetSP(). An older XP or Vista
@@ -236,14 +240,15 @@ namespace WindowsUpdater_Client
         {
             // formControl must be set before each call. When Invoke re-enters this method on the
             // UI thread, the switch reads the field again, so it must not change in between. Any
-            // other value does nothing.
+            // other value does nothing. Each label is invoked on itself: while the form's handle is
+            // still being made at load, the form alone may not know it needs an Invoke.
             switch (formControl)
             {
                 case "lblDetected":
                     if (this.lblDetected.InvokeRequired)
                     {
                         SetTextCallback d = new SetTextCallback(SetData);
-                        this.Invoke(d, new object[] { text });
+                        this.lblDetected.Invoke(d, new object[] { text });
                     }
                     else lblDetected.Text = text;
                     break;
@@ -251,7 +256,7 @@ namespace WindowsUpdater_Client
                     if (this.lblToUpdate.InvokeRequired)
                     {
                         SetTextCallback d = new SetTextCallback(SetData);
-                        this.Invoke(d, new object[] { text });
+                        this.lblToUpdate.Invoke(d, new object[] { text });
                     }
                     else lblToUpdate.Text = text;
                     break;
@@ -341,16 +346,15 @@ namespace WindowsUpdater_Client
                             IUpdate update = searchResult.Updates[i];
                             WUApiLib.UpdateCollection bundledUpdates = update.BundledUpdates;
                             // Adds one URL per bundled update, taken from its first download
-                            // content only, while the title below is added once per update.
+                            // content only, with the update's title beside each URL, so
+                            // UpdateText pairs every URL with its own title.
                             for (int j = 0; j < bundledUpdates.Count; j++)
                             {
                                 IUpdateDownloadContent Content = bundledUpdates[j].DownloadContents[0];
+                                updateCodes.Add(update.Title);
                                 updateURLs.Add(Content.DownloadUrl);
                             }
                             lstUpdates.Items.Add(update.Title);
-                            // updateCodes holds update titles, and these are what UpdateText
-                            // sends.
-                            updateCodes.Add(searchResult.Updates[i].Title);
                             updatesDownload.Add(searchResult.Updates[i]);                           
                         }
                         lstUpdates.Items.Add("");

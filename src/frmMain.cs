@@ -22,7 +22,6 @@ namespace WindowsUpdater_Client
         private int closing = 0;
         private Hardware hw = new Hardware();
         NetConnection netCon = new NetConnection();
-        WUApiLib.UpdateSearcher updSearch = new WUApiLib.UpdateSearcher();
         WUApiLib.UpdateSession updSession = new WUApiLib.UpdateSession();
         ManagementObjectSearcher pcName = new ManagementObjectSearcher("SELECT Name FROM Win32_ComputerSystem");
         WUApiLib.UpdateCollection updatesDownload = new WUApiLib.UpdateCollection();
@@ -235,11 +234,13 @@ namespace WindowsUpdater_Client
 
         //Set data into a textbox and also trigger a thread to update it.
         private string formControl;
+        private object formControlLock = new object();
         private delegate void SetTextCallback(string text);
         private void SetData(string text)
         {
             // formControl must be set before each call. When Invoke re-enters this method on the
-            // UI thread, the switch reads the field again, so it must not change in between. Any
+            // UI thread, the switch reads the field again, so it must not change in between: both
+            // search threads set it and call this method under formControlLock. Any
             // other value does nothing. Each label is invoked on itself: while the form's handle is
             // still being made at load, the form alone may not know it needs an Invoke.
             switch (formControl)
@@ -311,16 +312,19 @@ namespace WindowsUpdater_Client
             {
                 // The session identifies this program to the update agent before any search.
                 updSession.ClientApplicationID = "Dortero's Computers custom updater";
+                UpdateSearcher searcher = updSession.CreateUpdateSearcher();
                 //Re-adding windows update offline scan if required.
                 if (netCon.updCon == false)
                 {
                     UpdateServiceManager svcMgr = updSession.CreateUpdateServiceManager();
                     IUpdateService scanService = ((IUpdateServiceManager2)svcMgr).AddScanPackageService("Offline Sync Service", appDir + "/wsusscn2.cab", 0);
+                    // The searcher must select the offline scan service to search it.
+                    searcher.ServerSelection = ServerSelection.ssOthers;
+                    searcher.ServiceID = scanService.ServiceID;
                 }
-                else updSession.CreateUpdateSearcher();
                 // Only updates that are not installed, not hidden and of type Software are listed,
                 // so driver updates are left out.
-                ISearchResult searchResult = updSearch.Search("IsInstalled=0 AND IsHidden=0 AND Type='Software'");
+                ISearchResult searchResult = searcher.Search("IsInstalled=0 AND IsHidden=0 AND Type='Software'");
                 if (searchResult.Updates.Count == 0)
                 {
                     lstUpdates.BeginInvoke((Action)delegate()
@@ -331,8 +335,11 @@ namespace WindowsUpdater_Client
                 }
                 else
                 {
-                    formControl = "lblToUpdate";
-                    SetData(searchResult.Updates.Count.ToString());
+                    lock (formControlLock)
+                    {
+                        formControl = "lblToUpdate";
+                        SetData(searchResult.Updates.Count.ToString());
+                    }
                     // All list and collection work runs on the UI thread, which reads searchResult
                     // captured from this thread.
                     lstUpdates.BeginInvoke((Action)delegate()
@@ -347,9 +354,11 @@ namespace WindowsUpdater_Client
                             WUApiLib.UpdateCollection bundledUpdates = update.BundledUpdates;
                             // Adds one URL per bundled update, taken from its first download
                             // content only, with the update's title beside each URL, so
-                            // UpdateText pairs every URL with its own title.
+                            // UpdateText pairs every URL with its own title. A bundled update
+                            // without download contents has no URL to send.
                             for (int j = 0; j < bundledUpdates.Count; j++)
                             {
+                                if (bundledUpdates[j].DownloadContents.Count == 0) continue;
                                 IUpdateDownloadContent Content = bundledUpdates[j].DownloadContents[0];
                                 updateCodes.Add(update.Title);
                                 updateURLs.Add(Content.DownloadUrl);
@@ -384,16 +393,19 @@ namespace WindowsUpdater_Client
             try
             {
                 updSession.ClientApplicationID = "Dortero's Computers custom updater";
+                UpdateSearcher searcher = updSession.CreateUpdateSearcher();
                 //Re-adding windows update offline scan if required.
                 if (netCon.updCon == false)
                 {
                     UpdateServiceManager svcMgr = updSession.CreateUpdateServiceManager();
                     IUpdateService scanService = ((IUpdateServiceManager2)svcMgr).AddScanPackageService("Offline Sync Service", appDir + "/wsusscn2.cab", 0);
+                    // The searcher must select the offline scan service to search it.
+                    searcher.ServerSelection = ServerSelection.ssOthers;
+                    searcher.ServiceID = scanService.ServiceID;
                 }
-                updSession.CreateUpdateSearcher();
                 // The same criteria as the missing-update search, but for installed updates. The
                 // count is added to totalUpdates, which is never reset here.
-                ISearchResult searchResult = updSearch.Search("IsInstalled=1 AND IsHidden=0 AND Type='Software'");
+                ISearchResult searchResult = searcher.Search("IsInstalled=1 AND IsHidden=0 AND Type='Software'");
                 if (searchResult.Updates.Count == 0)
                 {
                     lstInstalled.BeginInvoke((Action)delegate()
@@ -404,14 +416,20 @@ namespace WindowsUpdater_Client
                     // Adding zero leaves the running total as is, so the label shows any count
                     // from earlier runs.
                     totalUpdates += 0;
-                    formControl = "lblDetected";
-                    SetData(totalUpdates.ToString());
+                    lock (formControlLock)
+                    {
+                        formControl = "lblDetected";
+                        SetData(totalUpdates.ToString());
+                    }
                 }
                 else
                 {
                     totalUpdates += searchResult.Updates.Count;
-                    formControl = "lblDetected";
-                    SetData(totalUpdates.ToString());
+                    lock (formControlLock)
+                    {
+                        formControl = "lblDetected";
+                        SetData(totalUpdates.ToString());
+                    }
                     lstInstalled.BeginInvoke((Action)delegate()
                     {
                         lstInstalled.BeginUpdate();
@@ -440,8 +458,11 @@ namespace WindowsUpdater_Client
             }
             catch (Exception ex)
             {
-                lstInstalled.Items.Add("Error C2: Unable to check for installed updates.");
-                lstInstalled.Items.Add(ex);
+                lstInstalled.BeginInvoke((Action)delegate()
+                {
+                    lstInstalled.Items.Add("Error C2: Unable to check for installed updates.");
+                    lstInstalled.Items.Add(ex);
+                });
             }
         }
 

@@ -1,14 +1,22 @@
 // Stand-in for the Windows Update Agent (wuapi.dll) and its interop, which only Windows has.
 // An offline scan package is a text file, one update per line:
 // IsInstalled|IsHidden|Type|Title|URL of each bundled update|...
+// An empty URL is a bundled update without download contents.
 using System;
 using System.Collections.Generic;
 using System.IO;
 
 namespace WUApiLib
 {
+    public enum ServerSelection
+    {
+        ssDefault = 0,
+        ssOthers = 3
+    }
+
     public interface IUpdateService
     {
+        string ServiceID { get; }
     }
 
     public interface IUpdateServiceManager2
@@ -50,24 +58,32 @@ namespace WUApiLib
 
     public class UpdateServiceManager : IUpdateServiceManager2
     {
-        //The scan package registered last, for every searcher of the machine.
-        internal static volatile string scanPackage;
+        //The scan package of each registered service, by service ID, for every searcher of the machine.
+        internal static Dictionary<string, string> scanPackages = new Dictionary<string, string>();
 
         public IUpdateService AddScanPackageService(string bstrServiceName, string bstrScanFileLocation, int flags)
         {
             if (!File.Exists(bstrScanFileLocation)) throw new FileNotFoundException("Scan package not found.", bstrScanFileLocation);
-            scanPackage = bstrScanFileLocation;
-            return new UpdateService();
+            UpdateService service = new UpdateService(Guid.NewGuid().ToString());
+            lock (scanPackages) scanPackages[service.ServiceID] = bstrScanFileLocation;
+            return service;
         }
     }
 
     public class UpdateSearcher
     {
-        //Returns the updates of the registered package that match every "Name=Value" term.
+        public ServerSelection ServerSelection { get; set; }
+        public string ServiceID { get; set; }
+
+        //Returns the updates of the selected service's package that match every "Name=Value" term.
         public ISearchResult Search(string criteria)
         {
-            string package = UpdateServiceManager.scanPackage;
-            if (package == null) throw new InvalidOperationException("No scan package registered and Windows Update cannot be reached.");
+            string package = null;
+            lock (UpdateServiceManager.scanPackages)
+            {
+                if (ServerSelection == ServerSelection.ssOthers && ServiceID != null) UpdateServiceManager.scanPackages.TryGetValue(ServiceID, out package);
+            }
+            if (package == null) throw new InvalidOperationException("No registered scan package selected and Windows Update cannot be reached.");
             SearchResult result = new SearchResult();
             foreach (string line in File.ReadAllLines(package))
             {
@@ -88,7 +104,7 @@ namespace WUApiLib
                 for (int i = 4; i < fields.Length; i++)
                 {
                     Update bundled = new Update(fields[3]);
-                    bundled.DownloadContents.Add(new DownloadContent(fields[i]));
+                    if (fields[i] != "") bundled.DownloadContents.Add(new DownloadContent(fields[i]));
                     update.BundledUpdates.Add(bundled);
                 }
                 result.Updates.Add(update);
@@ -125,6 +141,12 @@ namespace WUApiLib
 
     internal class UpdateService : IUpdateService
     {
+        public UpdateService(string serviceID)
+        {
+            ServiceID = serviceID;
+        }
+
+        public string ServiceID { get; }
     }
 
     internal class SearchResult : ISearchResult

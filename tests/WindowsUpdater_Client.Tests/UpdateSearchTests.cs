@@ -69,9 +69,11 @@ namespace WindowsUpdater_Client.Tests
         [Fact]
         public void InstallListPairsEachUrlWithItsTitleAfterEveryCheck()
         {
-            Open();
+            // Missing D's bundled update has no download contents, so it has no URL to send.
+            Open(Package + "0|0|Software|Missing D|\n");
             Check();
             Check();
+            Assert.Contains("Missing D", Items("lstUpdates"));
             string updates = (string)typeof(frmMain).GetMethod("UpdateText", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
             Assert.Equal(";Missing A;http://u/a;Missing B;http://u/b1;Missing B;http://u/b2;Missing C;http://u/c", updates);
         }

@@ -359,9 +359,8 @@ namespace WindowsUpdater_Client
                             for (int j = 0; j < bundledUpdates.Count; j++)
                             {
                                 if (bundledUpdates[j].DownloadContents.Count == 0) continue;
-                                IUpdateDownloadContent Content = bundledUpdates[j].DownloadContents[0];
                                 updateCodes.Add(update.Title);
-                                updateURLs.Add(Content.DownloadUrl);
+                                updateURLs.Add(bundledUpdates[j].DownloadContents[0].DownloadUrl);
                             }
                             lstUpdates.Items.Add(update.Title);
                             updatesDownload.Add(searchResult.Updates[i]);                           
@@ -413,9 +412,8 @@ namespace WindowsUpdater_Client
                         lstInstalled.Items.Clear();
                         lstInstalled.Items.Add("No installed updates detected.");                        
                     });
-                    // Adding zero leaves the running total as is, so the label shows any count
-                    // from earlier runs.
-                    totalUpdates += 0;
+                    // The running total is left as is, so the label shows any count from
+                    // earlier runs.
                     lock (formControlLock)
                     {
                         formControl = "lblDetected";
@@ -439,7 +437,6 @@ namespace WindowsUpdater_Client
                         {
                             lstInstalled.Items.Clear();
                             lstInstalled.Items.Add("No installed updates detected.");
-                            totalUpdates += 0;
                         }
                         else
                         {

@@ -12,7 +12,7 @@ namespace WindowsUpdater_Client
 {
     public partial class frmMain : Form
     {
-        public List<string> updateCodes = new List<string>();
+        public List<string> updateTitles = new List<string>();
         private List<string> updateURLs = new List<string>();
         private List<List<string>> updateInfo = new List<List<string>>();
         private int totalUpdates = 0;
@@ -53,7 +53,7 @@ namespace WindowsUpdater_Client
         {
             lstUpdates.Items.Clear();
             // The lists hold the latest check's updates only.
-            updateCodes.Clear();
+            updateTitles.Clear();
             updateURLs.Clear();
             updatesDownload.Clear();
             lstUpdates.Items.Add("Checking for updates.  Please be patient.  The whole process may take a few minutes.");
@@ -221,12 +221,12 @@ namespace WindowsUpdater_Client
         private string UpdateText()
         {
             string updates = "";
-            for (int i = 0; i < updateCodes.Count; i++)
+            for (int i = 0; i < updateTitles.Count; i++)
             {
-                // Each code is followed by the URL at the same index, and every entry starts with
-                // ";". For codes ["A","B"] and URLs ["u1","u2"] the result is ";A;u1;B;u2"; with
-                // no codes it is an empty string.
-                updates += ";" + updateCodes[i];
+                // Each title is followed by the URL at the same index, and every entry starts with
+                // ";". For titles ["A","B"] and URLs ["u1","u2"] the result is ";A;u1;B;u2"; with
+                // no titles it is an empty string.
+                updates += ";" + updateTitles[i];
                 updates += ";" + updateURLs[i];
             }        
             return updates;
@@ -359,7 +359,7 @@ namespace WindowsUpdater_Client
                             for (int j = 0; j < bundledUpdates.Count; j++)
                             {
                                 if (bundledUpdates[j].DownloadContents.Count == 0) continue;
-                                updateCodes.Add(update.Title);
+                                updateTitles.Add(update.Title);
                                 updateURLs.Add(bundledUpdates[j].DownloadContents[0].DownloadUrl);
                             }
                             lstUpdates.Items.Add(update.Title);
